@@ -19,7 +19,7 @@ namespace Calbevex.Dpcl2Test
             this._statusTextBox = new System.Windows.Forms.TextBox();
             this._refreshStatusButton = new System.Windows.Forms.Button();
             this._printerInfoTableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
-            this._statusLabel1 = new System.Windows.Forms.Label();
+            this._statusLabel = new System.Windows.Forms.Label();
             this._modelLabel = new System.Windows.Forms.Label();
             this._firmwareLabel = new System.Windows.Forms.Label();
             this._modelTextBox = new System.Windows.Forms.TextBox();
@@ -203,7 +203,7 @@ namespace Calbevex.Dpcl2Test
             this._printerInfoTableLayoutPanel.ColumnCount = 2;
             this._printerInfoTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this._printerInfoTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 75F));
-            this._printerInfoTableLayoutPanel.Controls.Add(this._statusLabel1, 1, 2);
+            this._printerInfoTableLayoutPanel.Controls.Add(this._statusLabel, 1, 2);
             this._printerInfoTableLayoutPanel.Controls.Add(this._modelLabel, 0, 0);
             this._printerInfoTableLayoutPanel.Controls.Add(this._firmwareLabel, 0, 1);
             this._printerInfoTableLayoutPanel.Controls.Add(this._modelTextBox, 1, 0);
@@ -218,16 +218,16 @@ namespace Calbevex.Dpcl2Test
             this._printerInfoTableLayoutPanel.Size = new System.Drawing.Size(287, 64);
             this._printerInfoTableLayoutPanel.TabIndex = 3;
             // 
-            // _statusLabel1
+            // _statusLabel
             // 
-            this._statusLabel1.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this._statusLabel1.AutoSize = true;
-            this._statusLabel1.Location = new System.Drawing.Point(244, 47);
-            this._statusLabel1.Name = "_statusLabel1";
-            this._statusLabel1.Size = new System.Drawing.Size(40, 13);
-            this._statusLabel1.TabIndex = 0;
-            this._statusLabel1.Text = "Status:";
-            this._statusLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this._statusLabel.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this._statusLabel.AutoSize = true;
+            this._statusLabel.Location = new System.Drawing.Point(244, 47);
+            this._statusLabel.Name = "_statusLabel";
+            this._statusLabel.Size = new System.Drawing.Size(40, 13);
+            this._statusLabel.TabIndex = 0;
+            this._statusLabel.Text = "Status:";
+            this._statusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // _modelLabel
             // 
@@ -708,7 +708,7 @@ namespace Calbevex.Dpcl2Test
         private System.Windows.Forms.TextBox _testScStatusTextBox;
         private System.Windows.Forms.Button _cancelJobsButton;
         private System.Windows.Forms.TableLayoutPanel _printerInfoTableLayoutPanel;
-        private System.Windows.Forms.Label _statusLabel1;
+        private System.Windows.Forms.Label _statusLabel;
         private System.Windows.Forms.Label _modelLabel;
         private System.Windows.Forms.Label _firmwareLabel;
         private System.Windows.Forms.TextBox _modelTextBox;
