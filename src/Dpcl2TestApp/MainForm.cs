@@ -10,9 +10,9 @@ namespace Calbevex.Dpcl2Test
     public partial class MainForm : Form
     {
         private delegate void WriteLogCallback(string formatString, params object[] args);
-        private delegate void SetTextCallback(Control textBox, string text);
-        private delegate void ToggleControlCallback(Control button, bool isEnabled);
-        private delegate void CheckRadioButtonCallback(RadioButton button);
+        private delegate void SetTextCallback(Control control, string text);
+        private delegate void ToggleControlCallback(Control control, bool isEnabled);
+        private delegate void CheckRadioButtonCallback(RadioButton radioButton);
 
         private ManualResetEvent _isResumed = new ManualResetEvent(false);
         private string _hopperText = "";
@@ -245,15 +245,15 @@ namespace Calbevex.Dpcl2Test
             }
         }
 
-        private void ToggleControl(Control button, bool isEnabled)
+        private void ToggleControl(Control control, bool isEnabled)
         {
-            if (!button.InvokeRequired)
+            if (!control.InvokeRequired)
             {
-                button.Enabled = isEnabled;
+                control.Enabled = isEnabled;
             }
             else
             {
-                button.Invoke(new ToggleControlCallback(ToggleControl), new object[] { button, isEnabled });
+                control.Invoke(new ToggleControlCallback(ToggleControl), new object[] { control, isEnabled });
             }
         }
 
